@@ -1,5 +1,4 @@
 using Anum.Miscellaneous.Attributes;
-using Anum.Miscellaneous.Tools;
 using BlazorParameter.Commons.Interfaces;
 using System.Collections.Generic;
 using System.Text.Encodings.Web;

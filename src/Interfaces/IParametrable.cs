@@ -34,3 +34,11 @@ public interface IParametrable
     Type GetCreateServiceType();
     Type GetDeleteServiceType();
 }
+
+
+/// <summary>
+/// Typed view of an editable model over entity T; TS is the model type itself.
+/// </summary>
+public interface IParametrable<T, TS> : IParametrable where T : IEntity, new()
+{
+}
