@@ -33,6 +33,8 @@ public abstract class AbstractParametrable<T, TS> : IParametrable<T, TS>, IParam
 
     public abstract void EntityUpdater(T entity);
 
+    [JsonIgnore]
+    [IgnoreDataMember]
     public abstract Expression<Func<T, TS>> Mapper { get; }
 
     /// <summary>
