@@ -12,6 +12,7 @@ public class HelperTests
         var baseUri = new Uri("http://localhost:5000/api/?old=1");
 
         Assert.Equal("http://localhost:5000/api/cities/a%2fb", baseUri.Combine("/cities/", "a/b").AbsoluteUri);
+        Assert.Equal("http://localhost:5000/api/cities/Le%20Havre", baseUri.Combine("cities", "Le Havre").AbsoluteUri);
         Assert.Equal("http://localhost:5000/api/cities?name=Saint+%C3%89tienne&size=1",
             baseUri.Combine(new Dictionary<string, string> { ["name"] = "Saint Étienne", ["size"] = "1" }, "cities").AbsoluteUri);
     }

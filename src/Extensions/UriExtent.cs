@@ -12,9 +12,9 @@ namespace BlazorParameter.Commons.Extensions {
             List<string> resultElements = [uri.LocalPath.Trim('/')];
 
             foreach (string pathElement in pathElements) {
-                // UrlEncode turns inner slashes into %2F and spaces into '+', so each element
-                // stays a single segment.
-                resultElements.Add(HttpUtility.UrlEncode(pathElement.Trim('/')));
+                // UrlEncode turns inner slashes into %2F, so each element stays a single segment;
+                // its '+' for a space only means a space in a query, so a path gets %20.
+                resultElements.Add(HttpUtility.UrlEncode(pathElement.Trim('/')).Replace("+", "%20"));
             }
             string query = "";
             if (queryParams != null) {
